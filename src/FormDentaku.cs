@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Text.Json;
@@ -204,6 +205,7 @@ namespace Dentaku
             // digits are appended to it.
             if (Label_overwrite)
             {
+                if (mType == MarksType.NON) textBox_shiki.Text = "";   //＝の後の最初の数字で新しい式を始める
                 Label_Kekka.Text = b.Tag.ToString();
                 textBox_shiki.Text += b.Tag.ToString();
                 Label_overwrite = false;
@@ -532,7 +534,6 @@ namespace Dentaku
                 string keyText = ((char)e.KeyValue).ToString();
                 number_Click(FindButton(keyText), EventArgs.Empty);
                 e.Handled = true;
-                Button_Equal.Focus();
             }else if (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9){
                 // Numpad digits are contiguous, so the offset from NumPad0 is the digit: NumPad7
                 // gives 7.

@@ -76,6 +76,7 @@ namespace Dentaku.Tests
             form.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
 
         private ToolStripMenuItem[] Places => Menu("小数点以下桁数").DropDownItems.OfType<ToolStripMenuItem>().ToArray();
+        private string[] Ticked => Places.Where(i => i.Checked).Select(i => i.Text).ToArray();
 
         [Fact]
         public void Start_ShowsTitleButtonArtAndIcon()
@@ -178,7 +179,7 @@ namespace Dentaku.Tests
         {
             Places[3].PerformClick();
             Places[3].PerformClick();               // a second click keeps it ticked
-            Assert.Equal(new[] { "3" }, Places.Where(i => i.Checked).Select(i => i.Text));
+            Assert.Equal(new[] { "3" }, Ticked);
             Press("1/3=");
             Assert.Equal("0.333", Kekka);
 
@@ -195,7 +196,7 @@ namespace Dentaku.Tests
         [Fact]
         public void Options_KeptBetweenRuns()
         {
-            Assert.Equal(new[] { "2" }, Places.Where(i => i.Checked).Select(i => i.Text));
+            Assert.Equal(new[] { "2" }, Ticked);
             Places[4].PerformClick();
             Menu("常に前面に表示").PerformClick();
             form.Location = new Point(150, 120);
@@ -203,7 +204,7 @@ namespace Dentaku.Tests
 
             form = Open();
             Pump(300);
-            Assert.Equal(new[] { "4" }, Places.Where(i => i.Checked).Select(i => i.Text));
+            Assert.Equal(new[] { "4" }, Ticked);
             Assert.True(form.TopMost);
             Assert.Equal(new Point(150, 120), form.Location);
             Press("1/3=");

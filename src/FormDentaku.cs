@@ -181,7 +181,7 @@ namespace Dentaku
 
         private async void ContextMenu_About_Click(object sender, EventArgs e)
         {
-            var result = new About(strVersion).ShowDialog(this);
+            using (var about = new About(strVersion)) { var result = about.ShowDialog(this); }
         }
         private async void ContextMenu_End_Click(object sender, EventArgs e)
         {
@@ -391,11 +391,13 @@ namespace Dentaku
                 Num_Dot = false;
                 Label_overwrite = true;
                 // mType is set before Num_PoolMethod, so percent is applied to the number on
-                // display, not the operator pressed earlier. The expression line is then emptied.
+                // display, not the operator pressed earlier. The expression line then holds the
+                // result, which later operators and equals work on, as after equals.
                 mType = MarksType.PERCENT;//パーセント
                 Num_PoolMethod();
+                mType = MarksType.NON;
                 Enzanshi_flg = false;
-                textBox_shiki.Text = "";
+                textBox_shiki.Text = Label_Kekka.Text;
                 Button_Equal.Focus();
             }
         }
@@ -408,10 +410,12 @@ namespace Dentaku
         private void Button_Piriodo_Click(object sender, System.EventArgs e)
         {
             // Only one decimal point is allowed per number. Operator buttons and equals reset
-            // Num_Dot for the next number.
+            // Num_Dot for the next number. A point that starts a number shows "0.", and after
+            // equals it starts a new expression, as a digit does.
             if ((!Num_Dot && !Edit_flg))
             {
-                Label_Kekka.Text = Label_Kekka.Text + ".";
+                if (Label_overwrite && mType == MarksType.NON) textBox_shiki.Text = "";
+                Label_Kekka.Text = (Label_overwrite ? "0" : Label_Kekka.Text) + ".";
                 Num_Dot = true;
                 Label_overwrite = false;
                 textBox_shiki.Text += ".";
@@ -481,8 +485,8 @@ namespace Dentaku
 
             // The pending operator in mType is applied to the running total, and the total goes
             // back to the display. The operator just pressed is stored only after this call
-            // returns.
-            dNum = double.Parse(Label_Kekka.Text);
+            // returns. A display of a lone minus sign holds no number yet and is left alone too.
+            if (!double.TryParse(Label_Kekka.Text, out dNum)) return;
             switch (mType)
             {
                 case MarksType.NON:             //System.Windows.Forms.Buttonクリアしてすぐにkeyボタンを押した時か最初の入力のされた時
@@ -593,9 +597,15 @@ namespace Dentaku
                     this.Close();
                     break;
 
+                // While the expression box is edited, the box deletes the character itself. A
+                // number being typed loses its last character on the display too.
                 case Keys.Back:
-                    if(textBox_shiki.Text.Length > 0){
+                    if(!Edit_flg && textBox_shiki.Text.Length > 0){
                         textBox_shiki.Text = textBox_shiki.Text.Substring(0, textBox_shiki.Text.Length - 1);
+                        if(!Label_overwrite && Label_Kekka.Text.Length > 0){
+                            Label_Kekka.Text = Label_Kekka.Text.Substring(0, Label_Kekka.Text.Length - 1);
+                            Num_Dot = Label_Kekka.Text.Contains(".");
+                        }
                     }
                     e.Handled = true;
                     break;  
@@ -706,21 +716,22 @@ namespace Dentaku
         private void Button_Memory_Click(object sender, EventArgs e)
         {
             // Memory add and subtract use the number currently on the display.
-            Memory_Num += double.Parse(Label_Kekka.Text);
+            Memory_Num += double.TryParse(Label_Kekka.Text, out double num) ? num : 0;
             textBox_Memory.Text = Memory_Num.ToString();
         }
 
         private void button_MemoryMainus_Click(object sender, EventArgs e)
         {
-            Memory_Num -= double.Parse(Label_Kekka.Text);
+            Memory_Num -= double.TryParse(Label_Kekka.Text, out double num) ? num : 0;
             textBox_Memory.Text = Memory_Num.ToString();
         }
 
         private void button_ReadMemory_Click(object sender, EventArgs e)
         {
             // A memory of zero is not recalled. Otherwise it is appended to the expression and
-            // evaluated at once.
+            // evaluated at once; after equals it starts a new expression.
             if(Memory_Num == 0) return;
+            if (Label_overwrite && mType == MarksType.NON) textBox_shiki.Text = "";
             textBox_shiki.Text += Memory_Num.ToString();
             Num_Dot = false;
             Label_overwrite = true;

@@ -95,6 +95,8 @@ namespace Dentaku.Tests
             Press("1.5.2");
             Click("Button_00");
             Assert.Equal(("1.5200", "1.5200"), (Kekka, Shiki));
+            Press("+.5+");                          // a point after an operator starts a new number
+            Assert.Equal(("2.02", "1.5200+.5+"), (Kekka, Shiki));
         }
 
         [Theory]
@@ -104,6 +106,7 @@ namespace Dentaku.Tests
         [InlineData("2*-3=", "-6", "2*-3")]        // minus at the start of a number
         [InlineData("5+=", "5", "5+")]             // nothing to work out: display stays
         [InlineData("2+3=4*2=", "8", "4*2")]       // a digit after equals starts anew
+        [InlineData("2+3=.5*2=", "1", ".5*2")]     // so does a point
         public void Equals_WorksOutTheExpression(string keys, string kekka, string shiki)
         {
             Press(keys);
@@ -111,10 +114,10 @@ namespace Dentaku.Tests
         }
 
         [Fact]
-        public void Percent_GivesHundredthAndEmptiesExpression()
+        public void Percent_GivesHundredthAndKeepsItInExpression()
         {
             Press("50%");
-            Assert.Equal(("0.50", ""), (Kekka, Shiki));
+            Assert.Equal(("0.50", "0.50"), (Kekka, Shiki));
         }
 
         [Fact]
@@ -142,6 +145,11 @@ namespace Dentaku.Tests
             Press("C2+");
             Click("button_ReadMemory");
             Assert.Equal(("5", "2+3"), (Kekka, Shiki));
+            Click("button_ReadMemory");             // after equals the recall starts anew
+            Assert.Equal(("3", "3"), (Kekka, Shiki));
+            Press("*-+");                           // a lone minus sign is no number yet
+            Click("Button_Memory");
+            Assert.Equal(("-", "3"), (Kekka, Memory));
             Click("button_ClearMemory");
             Assert.Equal("0", Memory);
         }
@@ -153,6 +161,8 @@ namespace Dentaku.Tests
             Assert.Equal(("25", "12.5*2"), (Kekka, Shiki));
             Key(Keys.Back);
             Assert.Equal("12.5*", Shiki);
+            Key(Keys.End, Keys.D4, Keys.D2, Keys.Decimal, Keys.Back, Keys.Back, Keys.Decimal, Keys.D5);
+            Assert.Equal(("4.5", "4.5"), (Kekka, Shiki));   // the display loses the character too
             Key(Keys.End, Keys.D9, Keys.Subtract, Keys.D4, Keys.Add, Keys.D8, Keys.Divide, Keys.D2, Keys.Enter);
             Assert.Equal(("6.50", "9-4+8/2"), (Kekka, Shiki));
             Click("Button_Memory");
@@ -169,6 +179,8 @@ namespace Dentaku.Tests
             Assert.True(shiki.Focused);
             Assert.Equal("0", Kekka);
             shiki.Text = "7*6-2";
+            Key(Keys.Back);                         // the box deletes its own character, once
+            Assert.Equal("7*6-2", Shiki);
             typeof(Control).GetMethod("OnPreviewKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(shiki, new object[] { new PreviewKeyDownEventArgs(Keys.Enter) });
             Assert.Equal("40", Kekka);

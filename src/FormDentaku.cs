@@ -148,8 +148,7 @@ namespace Dentaku
         private void ContextMenu_Click(object sender, EventArgs e)
         {
             var toolMenu = (ToolStripMenuItem)sender;
-            var num = int.TryParse(toolMenu.Text,out var value);
-            if(num){
+            if(int.TryParse(toolMenu.Text,out var value)){
                 After_decimal = value;
             }          
             // Clears every sibling before checking the one clicked, so exactly one digit count is
@@ -181,7 +180,7 @@ namespace Dentaku
 
         private async void ContextMenu_About_Click(object sender, EventArgs e)
         {
-            using (var about = new About(strVersion)) { var result = about.ShowDialog(this); }
+            using (var about = new About(strVersion)) { about.ShowDialog(this); }
         }
         private async void ContextMenu_End_Click(object sender, EventArgs e)
         {
@@ -447,7 +446,6 @@ namespace Dentaku
 
                     if (double.TryParse(tokens[i + 1], out double right))
                     {
-                        right = double.Parse(tokens[i + 1]);
                         left = ApplyOperator(left, op, right);
                     }
                     else
